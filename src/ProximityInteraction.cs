@@ -1,0 +1,42 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ProximityInteraction : MonoBehaviour
+{
+	public ProximityInteraction ()
+	{
+	}
+
+	public void Start ()
+	{
+		text.SetActive (false);
+		activateButton = false;
+		ani.enabled = false;
+	}
+	public void OnTriggerExit ()
+	{
+		activateButton = false;
+		text.SetActive (false);
+	}
+	public void OnTriggerEnter ()
+	{
+		activateButton = true;
+		text.SetActive (true);
+	}
+	public void Update ()
+	{
+		if (activateButton && Input.GetKeyDown (KeyCode.E)) {
+			// Cleared first so one press plays the sound once; leaving and re-entering the zone
+			// rearms it.
+			activateButton = false;
+			// PlayClipAtPoint plays at this object's position, independent of this object's own
+			// sources.
+			AudioSource.PlayClipAtPoint (Sound, transform.position);
+			ani.enabled = true;
+		}
+	}
+	public void Main ()
+	{
+	}
+}
