@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class AnimationPlay : MonoBehaviour
 {
+	public Animator ani;
 	public AnimationPlay ()
 	{
 	}

@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class AudioTrigger : MonoBehaviour
 {
+	public AudioClip AudioFile;
 	public AudioTrigger ()
 	{
 	}

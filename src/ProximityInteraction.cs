@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class ProximityInteraction : MonoBehaviour
 {
+	public GameObject text;
+	public Animator ani;
+	public AudioClip Sound;
+	bool activateButton;
 	public ProximityInteraction ()
 	{
 	}
